@@ -19,7 +19,7 @@ namespace Refit.Implementation {
     [ZensaTor.Commerce.ClientRefitInternalGenerated.Preserve]
     [EditorBrowsable(EditorBrowsableState.Never)]
     [Obfuscation(Exclude = true)]
-    static class Generated
+    static class GeneratedZensaTor_Commerce_Client
     {
         /// <inheritdoc />
         [ExcludeFromCodeCoverage]

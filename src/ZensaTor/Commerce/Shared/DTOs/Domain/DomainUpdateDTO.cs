@@ -1,0 +1,6 @@
+namespace ZensaTor.Commerce.Shared.DTOs.Domain;
+
+public class DomainUpdateDTO
+{
+    public string Name { get; set; } = string.Empty;
+}

@@ -1,0 +1,6 @@
+namespace ZensaTor.Commerce.Shared.DTOs.Filters;
+
+public class FeatureFilterDTO
+{
+    public long? ProductId { get; set; }
+}

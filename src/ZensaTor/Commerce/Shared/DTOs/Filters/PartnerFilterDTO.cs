@@ -1,0 +1,6 @@
+namespace ZensaTor.Commerce.Shared.DTOs.Filters;
+
+public class PartnerFilterDTO
+{
+    public string? Name { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace ZensaTor.Commerce.Shared.DTOs.Filters;
+
+public class ProjectFilterDTO
+{
+    public long? PartnerId { get; set; }
+}

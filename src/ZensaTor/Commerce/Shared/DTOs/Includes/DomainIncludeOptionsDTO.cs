@@ -1,0 +1,6 @@
+namespace ZensaTor.Commerce.Shared.DTOs.Includes;
+
+public class DomainIncludeOptionsDTO
+{
+    public bool IncludeProject { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace ZensaTor.Commerce.Shared.DTOs.Includes;
+
+public class PartnerIncludeOptionsDTO
+{
+    public bool IncludeProjects { get; set; }
+}

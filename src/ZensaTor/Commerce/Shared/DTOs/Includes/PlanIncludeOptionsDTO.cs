@@ -1,0 +1,6 @@
+namespace ZensaTor.Commerce.Shared.DTOs.Includes;
+
+public class PlanIncludeOptionsDTO
+{
+    public bool IncludeFeatures { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace ZensaTor.Commerce.Shared.DTOs.Includes;
+
+public class ProjectIncludeOptionsDTO
+{
+    public bool IncludeProducts { get; set; }
+}

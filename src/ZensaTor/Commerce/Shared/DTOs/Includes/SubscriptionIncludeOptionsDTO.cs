@@ -1,0 +1,6 @@
+namespace ZensaTor.Commerce.Shared.DTOs.Includes;
+
+public class SubscriptionIncludeOptionsDTO
+{
+    public bool IncludePlan { get; set; }
+}

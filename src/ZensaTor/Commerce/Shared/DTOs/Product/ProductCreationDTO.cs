@@ -1,0 +1,6 @@
+namespace ZensaTor.Commerce.Shared.DTOs.Product;
+
+public class ProductCreationDTO
+{
+    public string Name { get; set; } = string.Empty;
+}

@@ -1,0 +1,6 @@
+namespace ZensaTor.Commerce.Shared.DTOs.Project;
+
+public class ProjectUpdateDTO
+{
+    public string Name { get; set; } = string.Empty;
+}

@@ -1,0 +1,6 @@
+namespace ZensaTor.Commerce.Shared.DTOs.ProjectMember;
+
+public class MemberCheckResultDTO
+{
+    public bool IsMember { get; set; }
+}

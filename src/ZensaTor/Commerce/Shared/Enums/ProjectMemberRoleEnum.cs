@@ -1,0 +1,8 @@
+namespace ZensaTor.Commerce.Shared.Enums;
+
+public enum ProjectMemberRoleEnum
+{
+    Owner,
+    Admin,
+    Member
+}

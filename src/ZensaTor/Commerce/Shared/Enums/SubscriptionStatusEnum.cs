@@ -1,0 +1,7 @@
+namespace ZensaTor.Commerce.Shared.Enums;
+
+public enum SubscriptionStatusEnum
+{
+    Active,
+    Cancelled
+}
