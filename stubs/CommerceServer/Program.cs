@@ -54,7 +54,7 @@ Resource<PartnerDTO, PartnerCreationDTO, PartnerUpdateDTO>("/partners", partners
 Resource<ProjectDTO, ProjectCreationDTO, ProjectUpdateDTO>("/projects", projects,
     (row, request) => IdMatches(row.PartnerId, request, "PartnerId"),
     (row, request) => !Flag(request, "IncludeProducts") ? row
-        : new ProjectDTO { Id = row.Id, PartnerId = row.PartnerId, Name = row.Name, Products = products.Matching(product => Set(enabledProducts, row.Id).Contains(product.Id)) },
+        : new ProjectDTO { Id = row.Id, PartnerId = row.PartnerId, Name = row.Name, Products = products.FindAll(Set(enabledProducts, row.Id)) },
     (id, body) => new ProjectDTO { Id = id, PartnerId = body.PartnerId, Name = body.Name },
     (row, body) => row.Name = body.Name);
 
@@ -75,7 +75,7 @@ Resource<ProductDTO, ProductCreationDTO, ProductUpdateDTO>("/products", products
 Resource<PlanDTO, PlanCreationDTO, PlanUpdateDTO>("/plans", plans,
     (row, request) => IdMatches(row.ProductId, request, "ProductId"),
     (row, request) => !Flag(request, "IncludeFeatures") ? row
-        : new PlanDTO { Id = row.Id, ProductId = row.ProductId, Name = row.Name, Features = features.Matching(feature => Set(planFeatures, row.Id).Contains(feature.Id)) },
+        : new PlanDTO { Id = row.Id, ProductId = row.ProductId, Name = row.Name, Features = features.FindAll(Set(planFeatures, row.Id)) },
     (id, body) => new PlanDTO { Id = id, ProductId = body.ProductId, Name = body.Name },
     (row, body) => row.Name = body.Name);
 
@@ -170,6 +170,7 @@ sealed class Store<T> where T : class
 
     public T? Find(long id) => rows.GetValueOrDefault(id);
     public List<T> Matching(Func<T, bool> condition) => rows.Values.Where(condition).ToList();
+    public List<T> FindAll(IEnumerable<long> ids) => ids.Select(Find).OfType<T>().ToList();
     public bool Remove(long id) => rows.Remove(id);
     public T Add(Func<long, T> make)
     {
