@@ -44,7 +44,7 @@ namespace Refit.Implementation {
                 // headers apply to all methods alike, and nothing in this class changes them per
                 // call.
                 Client = client;
-                // Kept as given. Each method passes it a name and a type list, and these must
+                // Each method passes it a name and a type list, and these must
                 // match a member of ICommerceApi exactly or the lookup fails at call time.
                 this.requestBuilder = requestBuilder;
             }
